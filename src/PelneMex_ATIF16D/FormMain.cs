@@ -9,6 +9,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using ADLib;
 using PelneMex;
 using PelneMex.DynamicGraphEx;
 
@@ -1161,6 +1162,9 @@ namespace UnitedUI
         {
             tmrPacketProc.Enabled = false;
 
+            // Mono는 SerialPort.DataReceived를 발생시키지 않으므로 여기서 읽음
+            if (Type.GetType("Mono.Runtime") != null && serialPort.IsOpen) serialPort_DataReceived(serialPort, null);
+
             PacketProcess();
             DisplayTouchPercent();
 
@@ -1385,7 +1389,9 @@ namespace UnitedUI
 
                 try
                 {
-                    dgvThreshold[1, ch].Value = Convert.ToDecimal(_iDec) * 0.025M;
+                    // Mono는 같은 값에도 CellValueChanged를 발생시키므로 바뀐 값만 씀 (무한 반복 방지)
+                    decimal _thres = Convert.ToDecimal(_iDec) * 0.025M;
+                    if (_thres.Equals(dgvThreshold[1, ch].Value) == false) dgvThreshold[1, ch].Value = _thres;
                 }
                 catch (Exception)
                 {
@@ -1627,6 +1633,10 @@ namespace UnitedUI
 
                     case Packet.Kinds.RegSwReset:
                         EndProgress(Result.SUCC);
+                        break;
+
+                    case Packet.Kinds.RegMonMfm:
+                        if (Define.DisplayMfm != null) Define.DisplayMfm();
                         break;
                 #endregion
 

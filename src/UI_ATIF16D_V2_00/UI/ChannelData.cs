@@ -124,7 +124,7 @@ namespace UnitedUI
         {
             Double dPercent = (Double)m_dSumPercent;
             dPercent /= (Double)Define.AvgCnt;
-            dPercent /= (Double)(Define.SenseLoop[0]);
+            dPercent /= (Double)(Define.SenseLoop[m_ch <= 8 ? 0 : 1]);
             dPercent *= C_BIT_UNIT_VAL; //0.1을 곱한다..
 
             m_dAvgPercent = dPercent;
