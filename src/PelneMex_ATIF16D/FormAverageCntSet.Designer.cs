@@ -55,7 +55,6 @@ namespace UnitedUI
             this.nudAvgCnt.Name = "nudAvgCnt";
             this.nudAvgCnt.Size = new System.Drawing.Size(100, 23);
             this.nudAvgCnt.TabIndex = 1;
-            this.nudAvgCnt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudAvgCnt.Value = new decimal(new int[] {
             1,
             0,
