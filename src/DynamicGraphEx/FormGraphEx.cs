@@ -7,8 +7,8 @@ using System.Windows.Forms.DataVisualization.Charting;
 namespace PelneMex.DynamicGraphEx
 {
     /// <summary>
-    /// Graph window: one small graph a channel, the series lines drawn with GDI+
-    /// (Mono's Chart control cannot be used)
+    /// Graph 창 : 채널마다 작은 graph 하나, series 선은 GDI+로 그림
+    /// (Mono의 Chart control은 쓸 수 없음)
     /// </summary>
     public partial class FormGraphEx : Form
     {
@@ -17,14 +17,13 @@ namespace PelneMex.DynamicGraphEx
         private const int TITLE_H = 18;
         private const int AXIS_W = 30;
         private const int LEGEND_H = 16;
-        private const int LEGEND_W = 60;
 
         #region 변수 선언
         private readonly int m_iGraphCnt;
         private readonly int m_iSeriesCnt;
 
         /// <summary>
-        /// latest points of each graph and series [graph, series], at most MAX_POINT_CNT each
+        /// graph, series마다 최근 point [graph, series], 각각 최대 MAX_POINT_CNT개
         /// </summary>
         internal readonly Queue<double>[,] m_Points;
         private readonly bool[] m_bTouch;
@@ -37,30 +36,29 @@ namespace PelneMex.DynamicGraphEx
         private readonly bool[] m_bSeriesEnabled;
         private readonly bool[] m_bSeriesUsed;
         private readonly Color[] m_SeriesColors;
-        private Docking m_LegendDock = Docking.Bottom;
         private bool m_bUpdated;
 
         private readonly StringFormat m_sfCenter = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
         private readonly StringFormat m_sfRight = new StringFormat { Alignment = StringAlignment.Far, LineAlignment = StringAlignment.Center };
 
         /// <summary>
-        /// true while the window is open
+        /// 창이 열려 있는 동안 true
         /// </summary>
         public bool DisplayOn { get; private set; }
         #endregion
 
         #region 이벤트
         /// <summary>
-        /// Graph window
+        /// Graph 창
         /// </summary>
-        /// <param name="graphCnt">graph count (one graph a channel)</param>
-        /// <param name="title">window title</param>
-        /// <param name="dmCh1">DM channel of chip A (maker's option, not used)</param>
-        /// <param name="dmCh2">DM channel of chip B (maker's option, not used)</param>
-        /// <param name="useY2">second Y axis (maker's option, not used)</param>
-        /// <param name="autoScroll">scroll over the latest points (always done)</param>
-        /// <param name="seriesCnt">series count of each graph</param>
-        /// <param name="optionFile">graph option file (maker's option, not used)</param>
+        /// <param name="graphCnt">graph 갯수 (채널마다 graph 하나)</param>
+        /// <param name="title">창 제목</param>
+        /// <param name="dmCh1">Chip A의 DM 채널 (사용 안 함)</param>
+        /// <param name="dmCh2">Chip B의 DM 채널 (사용 안 함)</param>
+        /// <param name="useY2">두 번째 Y축 (사용 안 함)</param>
+        /// <param name="autoScroll">최근 point로 scroll (항상 함)</param>
+        /// <param name="seriesCnt">graph마다 series 갯수</param>
+        /// <param name="optionFile">graph option 파일 (사용 안 함)</param>
         public FormGraphEx(int graphCnt, string title, int dmCh1, int dmCh2, bool useY2, bool autoScroll, int seriesCnt, string optionFile)
         {
             InitializeComponent();
@@ -106,7 +104,7 @@ namespace PelneMex.DynamicGraphEx
         }
 
         /// <summary>
-        /// Repaint only when new points came, at most every tmrRefresh.Interval
+        /// 새 point가 왔을 때만 다시 그림, 최대 tmrRefresh.Interval마다
         /// </summary>
         private void tmrRefresh_Tick(object sender, EventArgs e)
         {
@@ -144,7 +142,7 @@ namespace PelneMex.DynamicGraphEx
         }
 
         /// <summary>
-        /// Y axis range of a graph
+        /// graph의 Y축 범위
         /// </summary>
         public void SetViewOptionY1(int graph, double min, double max, double interval)
         {
@@ -153,9 +151,11 @@ namespace PelneMex.DynamicGraphEx
             m_dIntervalY[graph] = interval;
         }
 
+        /// <summary>
+        /// 범례는 항상 아래에 그림 (FormMain은 Docking.Bottom만 씀)
+        /// </summary>
         public void SetLegendLocation(Docking dock)
         {
-            m_LegendDock = dock;
         }
 
         public void SetTitle(int graph, string title)
@@ -189,11 +189,11 @@ namespace PelneMex.DynamicGraphEx
         }
 
         /// <summary>
-        /// Adds the latest point of each series to a graph; the window repaints on its timer
+        /// graph에 series마다 최근 point를 추가, 창은 timer로 다시 그림
         /// </summary>
-        /// <param name="graph">graph (channel) index</param>
-        /// <param name="touch">touch state, shown on the title</param>
-        /// <param name="values">one value a series</param>
+        /// <param name="graph">graph (채널) index</param>
+        /// <param name="touch">touch 상태, 제목에 표시</param>
+        /// <param name="values">series마다 값 하나</param>
         public void UpdateGraph(int graph, bool touch, params double[] values)
         {
             m_bTouch[graph] = touch;
@@ -212,7 +212,7 @@ namespace PelneMex.DynamicGraphEx
         }
 
         /// <summary>
-        /// Draws one graph: title, legend, Y axis and the series lines over the latest points
+        /// graph 하나를 그림 : 제목, 범례, Y축, 최근 point의 series 선
         /// </summary>
         private void DrawGraph(Graphics g, int graph, RectangleF cell, Font fntTitle)
         {
@@ -223,29 +223,11 @@ namespace PelneMex.DynamicGraphEx
             g.DrawString(m_strTitles[graph], fntTitle, m_bTouch[graph] ? Brushes.White : Brushes.Black, _titleRect, m_sfCenter);
 
             RectangleF _plot = RectangleF.FromLTRB(cell.Left + AXIS_W, cell.Top + TITLE_H + 8, cell.Right - 8, cell.Bottom - 8);
-            RectangleF _legend;
-            switch (m_LegendDock)
-            {
-                case Docking.Top:
-                    _legend = new RectangleF(_plot.X, _plot.Y - 4, _plot.Width, LEGEND_H);
-                    _plot.Y += LEGEND_H + 4; _plot.Height -= LEGEND_H + 4;
-                    break;
-                case Docking.Left:
-                    _legend = new RectangleF(cell.X + 4, _plot.Y, LEGEND_W, _plot.Height);
-                    _plot.X += LEGEND_W; _plot.Width -= LEGEND_W;
-                    break;
-                case Docking.Right:
-                    _legend = new RectangleF(_plot.Right - LEGEND_W + 8, _plot.Y, LEGEND_W, _plot.Height);
-                    _plot.Width -= LEGEND_W;
-                    break;
-                default:
-                    _legend = new RectangleF(_plot.X, _plot.Bottom - LEGEND_H + 4, _plot.Width, LEGEND_H);
-                    _plot.Height -= LEGEND_H + 4;
-                    break;
-            }
+            RectangleF _legend = new RectangleF(_plot.X, _plot.Bottom - LEGEND_H + 4, _plot.Width, LEGEND_H);
+            _plot.Height -= LEGEND_H + 4;
             if (_plot.Width < 2 || _plot.Height < 2) return;
 
-            // Y axis
+            // Y축
             double _min = m_dMinY[graph], _range = m_dMaxY[graph] - _min, _itv = m_dIntervalY[graph];
             if (_range <= 0) _range = 1;
             float _scale = (float)(_plot.Height / _range);
@@ -258,7 +240,7 @@ namespace PelneMex.DynamicGraphEx
             }
             g.DrawRectangle(Pens.DarkGray, _plot.X, _plot.Y, _plot.Width, _plot.Height);
 
-            // Series lines, the latest point at the right edge
+            // Series 선, 최근 point가 오른쪽 끝
             float _dx = _plot.Width / (MAX_POINT_CNT - 1);
             g.SetClip(_plot);
             for (int s = 0; s < m_iSeriesCnt; ++s)
@@ -280,7 +262,7 @@ namespace PelneMex.DynamicGraphEx
             }
             g.ResetClip();
 
-            // Legend of the drawn series
+            // 그려진 series의 범례
             float _lx = _legend.X, _ly = _legend.Y;
             for (int s = 0; s < m_iSeriesCnt; ++s)
             {
@@ -289,10 +271,7 @@ namespace PelneMex.DynamicGraphEx
                 using (Pen _pen = new Pen(m_SeriesColors[s], 2f))
                     g.DrawLine(_pen, _lx, _ly + LEGEND_H / 2, _lx + 14, _ly + LEGEND_H / 2);
                 g.DrawString(m_strSeriesNames[graph, s], Font, Brushes.Black, _lx + 16, _ly + 1);
-                if (m_LegendDock == Docking.Left || m_LegendDock == Docking.Right)
-                    _ly += LEGEND_H;
-                else
-                    _lx += 16 + g.MeasureString(m_strSeriesNames[graph, s], Font).Width + 8;
+                _lx += 16 + g.MeasureString(m_strSeriesNames[graph, s], Font).Width + 8;
             }
         }
         #endregion

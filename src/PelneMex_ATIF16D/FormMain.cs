@@ -1586,6 +1586,7 @@ namespace UnitedUI
         private void PacketProcess()
         {
             int _regSelect = Define.SelectedChip;
+            bool _mfm = false;
 
             // Packet 처리 Queue에 있는 갯수만큼 loop
             while (Define.RpkQue.Count > 0)
@@ -1636,7 +1637,7 @@ namespace UnitedUI
                         break;
 
                     case Packet.Kinds.RegMonMfm:
-                        if (Define.DisplayMfm != null) Define.DisplayMfm();
+                        _mfm = true;
                         break;
                 #endregion
 
@@ -1677,6 +1678,9 @@ namespace UnitedUI
                         break;
                 }
             }
+
+            // RM packet이 왔으면 MFM 창을 한 번만 다시 그림
+            if (_mfm && Define.DisplayMfm != null) Define.DisplayMfm();
         }
 
         private void SelectRegister(string addr)
@@ -1882,6 +1886,8 @@ namespace UnitedUI
                 if (Define.MonDataTypes.Touch == Define.MonDataDisplay ||
                     Define.MonDataDisplay == Define.MonDataTypes.ALL )
                 {
+                    // Mono의 DataGridView는 행의 DefaultCellStyle이 바뀌어도 다시 그리지 않으므로 색이 바뀔 때만 InvalidateRow
+                    if (dgvTouchStatus.Rows[i].DefaultCellStyle.BackColor != (_cd.Touch ? SystemColors.HotTrack : Color.White)) dgvTouchStatus.InvalidateRow(i);
                     if (_cd.Touch)
                     {
                         dgvTouchStatus.Rows[i].DefaultCellStyle.BackColor = SystemColors.HotTrack;
@@ -2534,7 +2540,8 @@ namespace UnitedUI
 
         private void dgvRegister_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
-            DisplayBits();
+            // Mono는 선택을 옮기기 전에 CellEnter를 발생시키므로 선택이 옮겨진 뒤에 표시
+            BeginInvoke((MethodInvoker)DisplayBits);
         }
 
         private void DisplayBits()
@@ -2654,7 +2661,8 @@ namespace UnitedUI
 
         private void dgvRegister2_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
-            DisplayBits();
+            // Mono는 선택을 옮기기 전에 CellEnter를 발생시키므로 선택이 옮겨진 뒤에 표시
+            BeginInvoke((MethodInvoker)DisplayBits);
         }
     }
 }

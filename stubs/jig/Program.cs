@@ -1,6 +1,6 @@
 // Plain stand-in for the hardware test jig (not the real device).
 // It opens its end of a pty and answers the ATIF16D program's jig commands ("@HEADcmd#" -> "$HEADdata#",
-// see /work/shared/NOTES.md) from the state it holds, and sends touch / percent / MFM streams.
+// see "Stand-ins and placeholders" in the README) from the state it holds, and sends touch / percent / MFM streams.
 // Usage: dotnet JigStandIn.dll <pty path>
 using System;
 using System.Collections.Generic;

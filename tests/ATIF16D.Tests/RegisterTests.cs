@@ -33,13 +33,14 @@ namespace ATIF16D.Tests
             return null;
         }
 
-        /// <summary>Selects a register cell as a click does</summary>
+        /// <summary>Selects a register cell as a click does under Mono: CellEnter comes before the selection moves</summary>
         DataGridViewCell Select(string addr, int col = 0)
         {
             DataGridViewCell _cell = Cell(addr, col);
+            _cell.DataGridView.CurrentCell = _cell;
             _cell.DataGridView.ClearSelection();
             _cell.Selected = true;
-            _cell.DataGridView.CurrentCell = _cell;
+            Application.DoEvents();
             return _cell;
         }
 
