@@ -263,14 +263,14 @@ namespace PelneMex.DynamicGraphEx
             g.ResetClip();
 
             // 그려진 series의 범례
-            float _lx = _legend.X, _ly = _legend.Y;
+            float _lx = _legend.X;
             for (int s = 0; s < m_iSeriesCnt; ++s)
             {
                 if (IsSeriesDrawn(s) == false) continue;
 
                 using (Pen _pen = new Pen(m_SeriesColors[s], 2f))
-                    g.DrawLine(_pen, _lx, _ly + LEGEND_H / 2, _lx + 14, _ly + LEGEND_H / 2);
-                g.DrawString(m_strSeriesNames[graph, s], Font, Brushes.Black, _lx + 16, _ly + 1);
+                    g.DrawLine(_pen, _lx, _legend.Y + LEGEND_H / 2, _lx + 14, _legend.Y + LEGEND_H / 2);
+                g.DrawString(m_strSeriesNames[graph, s], Font, Brushes.Black, _lx + 16, _legend.Y + 1);
                 _lx += 16 + g.MeasureString(m_strSeriesNames[graph, s], Font).Width + 8;
             }
         }
