@@ -107,6 +107,10 @@ namespace ATIF16D.Tests
             Login((Define.LoginIds)Enum.Parse(typeof(Define.LoginIds), level));
             Select(addr);
 
+            // the Single Register box shows the clicked address (Mono edits its Addr cell at once)
+            DataGridView _single = TestUtil.Get<DataGridView>(m_frm, "dgvSingleRegister");
+            Assert.Equal(addr, _single.IsCurrentCellInEditMode ? _single.EditingControl.Text : (string)_single[0, 0].FormattedValue);
+
             CheckBox _chk = TestUtil.Get<CheckBox>(m_frm, "chkBit" + bit);
             Assert.Equal(text, _chk.Text);
             Assert.Equal(enabled, _chk.Enabled);
