@@ -1467,8 +1467,8 @@ namespace UnitedUI
                 _addrStr = _addrObj.ToString();
                 dgvSingleRegister[0, 0].Value = _addrStr;
                 dgvSingleRegister[1, 0].Value = _dgvRegister[_iLeft + 1, _iTop].Value;
-                // Mono는 EditOnEnter 셀을 바로 편집 상태로 두어 새 값이 편집 상자에 나타나지 않으므로 RefreshEdit
-                dgvSingleRegister.RefreshEdit();
+                // Mono는 EditOnEnter 셀을 바로 편집 상태로 두어 새 값이 편집 상자에 나타나지 않으므로 편집을 취소함 (RefreshEdit는 키보드 포커스를 가져감)
+                dgvSingleRegister.CancelEdit();
             }
 
             lblRegName.Text = Define.RegControl[Define.SelectedChip].GetRegisterName(_addrStr);

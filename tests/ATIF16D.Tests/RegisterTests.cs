@@ -110,6 +110,8 @@ namespace ATIF16D.Tests
             // the Single Register box shows the clicked address (Mono edits its Addr cell at once)
             DataGridView _single = TestUtil.Get<DataGridView>(m_frm, "dgvSingleRegister");
             Assert.Equal(addr, _single.IsCurrentCellInEditMode ? _single.EditingControl.Text : (string)_single[0, 0].FormattedValue);
+            // and is not left editing, which under Mono holds the keyboard focus
+            Assert.False(_single.IsCurrentCellInEditMode);
 
             CheckBox _chk = TestUtil.Get<CheckBox>(m_frm, "chkBit" + bit);
             Assert.Equal(text, _chk.Text);
