@@ -107,11 +107,10 @@ namespace ATIF16D.Tests
             Login((Define.LoginIds)Enum.Parse(typeof(Define.LoginIds), level));
             Select(addr);
 
-            // the Single Register box shows the clicked address (Mono edits its Addr cell at once)
+            // the Single Register box is not left editing (under Mono that holds the keyboard focus) and shows the clicked address
             DataGridView _single = TestUtil.Get<DataGridView>(m_frm, "dgvSingleRegister");
-            Assert.Equal(addr, _single.IsCurrentCellInEditMode ? _single.EditingControl.Text : (string)_single[0, 0].FormattedValue);
-            // and is not left editing, which under Mono holds the keyboard focus
             Assert.False(_single.IsCurrentCellInEditMode);
+            Assert.Equal(addr, (string)_single[0, 0].FormattedValue);
 
             CheckBox _chk = TestUtil.Get<CheckBox>(m_frm, "chkBit" + bit);
             Assert.Equal(text, _chk.Text);
