@@ -123,7 +123,7 @@ namespace UnitedUI
 
                 string _strBuff = Encoding.Default.GetString(_btArr1);
 
-                Define.RecvDataQue.Enqueue(_strBuff);
+                lock (Define.RecvDataQue) Define.RecvDataQue.Enqueue(_strBuff);
             }
         }
         #endregion
@@ -281,8 +281,8 @@ namespace UnitedUI
             {
                 try
                 {
-                    Define.RecvDataQue.Clear();
-                    Define.RpkQue.Clear();
+                    lock (Define.RecvDataQue) Define.RecvDataQue.Clear();
+                    lock (Define.RpkQue) Define.RpkQue.Clear();
 
                     Define.MonData.Clear();
 
@@ -1593,8 +1593,9 @@ namespace UnitedUI
             // Packet 처리 Queue에 있는 갯수만큼 loop
             while (Define.RpkQue.Count > 0)
             {
-                // queue에 있는 packet을 꺼낸다.
-                Packet _rpk = Define.RpkQue.Dequeue();
+                // queue에 있는 packet을 꺼낸다. (ReceiveThread가 다른 쓰레드에서 넣으므로 lock)
+                Packet _rpk;
+                lock (Define.RpkQue) _rpk = Define.RpkQue.Dequeue();
 
                 switch (_rpk.Kind)
                 {

@@ -20,8 +20,8 @@ namespace ATIF16D.Tests
         /// <summary>Logs in at a level through FormLogin, as the program starts</summary>
         public static FormMain Login(Define.LoginIds level)
         {
-            Define.RecvDataQue.Clear();
-            Define.RpkQue.Clear();
+            lock (Define.RecvDataQue) Define.RecvDataQue.Clear();
+            lock (Define.RpkQue) Define.RpkQue.Clear();
             Define.SelectedChip = 0;
             Define.FrmLogin = new FormLogin();
             Define.FrmLogin.Show();
@@ -67,17 +67,17 @@ namespace ATIF16D.Tests
         }
 
         /// <summary>
-        /// Feeds jig answers into Define.RecvDataQue as serialPort_DataReceived does, waits until
+        /// Feeds jig answers into Define.RecvDataQue as serialPort_DataReceived does (under its lock), waits until
         /// ReceiveThread has parsed them (an HW echo follows them), then runs one tick of tmrPacketProc as while connected
         /// </summary>
         public static void Answer(FormMain frm, params string[] answers)
         {
             foreach (string _a in answers)
-                Define.RecvDataQue.Enqueue(_a);
-            Define.RecvDataQue.Enqueue("$HW00#");
-            Until(() => Array.Exists(Define.RpkQue.ToArray(), _p => _p.Kind == Packet.Kinds.HwSetRelayStatus));
+                lock (Define.RecvDataQue) Define.RecvDataQue.Enqueue(_a);
+            lock (Define.RecvDataQue) Define.RecvDataQue.Enqueue("$HW00#");
+            Until(() => { lock (Define.RpkQue) return Array.Exists(Define.RpkQue.ToArray(), _p => _p.Kind == Packet.Kinds.HwSetRelayStatus); });
             if (frm != null) Tick(frm);
-            Define.RpkQue.Clear();
+            lock (Define.RpkQue) Define.RpkQue.Clear();
         }
 
         /// <summary>One tick of tmrPacketProc; the timer, which the tick enables again, stays off</summary>

@@ -76,7 +76,7 @@ namespace UnitedUI
             {
                 Double dValue = (Double)Convert.ToInt32(Val, 16);
 
-                if (dValue > Math.Pow(2.0, (double)23.0))
+                if (dValue >= Math.Pow(2.0, (double)23.0))
                     dValue = -(Math.Pow(2.0, (double)24.0) - dValue);
 
                 m_dSumPercent += dValue;
@@ -102,7 +102,7 @@ namespace UnitedUI
                     return; //FF는 제외하고 평균을 구하게함...
                 }
 
-                if (dValue > Math.Pow(2.0, (Double)23.0))
+                if (dValue >= Math.Pow(2.0, (Double)23.0))
                     dValue = -(Math.Pow(2.0, (Double)24.0) - dValue);
                 
                 if (m_ch <= 8)

@@ -24,7 +24,8 @@ namespace UnitedUI
                 }
                
                 
-                m_sRData += Define.RecvDataQue.Dequeue();
+                // 수신 처리(serialPort_DataReceived)가 다른 쓰레드에서 같은 Queue에 넣으므로 lock
+                lock (Define.RecvDataQue) m_sRData += Define.RecvDataQue.Dequeue();
                 
                 while (m_sRData.Length > 0)
                 {
@@ -76,7 +77,7 @@ namespace UnitedUI
                         //We did not need to store in Queue
                         if (rp.Kind != Packet.Kinds.None
                             && rp.Kind != Packet.Kinds.RegMonPercent)
-                            Define.RpkQue.Enqueue(rp);
+                            lock (Define.RpkQue) Define.RpkQue.Enqueue(rp);
                     }
                     else
                     {
