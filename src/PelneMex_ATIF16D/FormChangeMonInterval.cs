@@ -29,5 +29,14 @@ namespace UnitedUI
         {
             Define.FrmMain.SendData(Packet.GetSendPacketString(Packet.Kinds.MonSetMonInterval, ((int)nudValue.Value).ToString("X4")));
         }
+
+        /// <summary>
+        /// 닫힌 뒤에 온 응답이 이 창을 찾지 않도록 놓아줌
+        /// </summary>
+        private void FormChangeMonInterval_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Define.FrmChangeMonInterval = null;
+            Define.GV.delDisplayMonInterval = null;
+        }
     }
 }

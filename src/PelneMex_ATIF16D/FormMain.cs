@@ -2140,11 +2140,14 @@ namespace UnitedUI
 
                 dgv[_curLeft, _curTop].Value = Define.RegControl[Define.SelectedChip].Registers[_regAddr].Value;
                 DisplayRegHexToSelection();
-                m_autoSelectEn = true;
             }
             catch (Exception _ex)
             {
                 MessageBox.Show(_ex.Message);
+            }
+            finally
+            {
+                m_autoSelectEn = true;
             }
         }
 
@@ -2501,7 +2504,8 @@ namespace UnitedUI
             {
                 if (_tmpStr == null) throw new Exception();
 
-                int _valDec = Convert.ToInt16(_tmpStr, 16);
+                // Mono의 EditOnEnter 셀은 MaxInputLength를 지키지 않으므로 한 byte만 받음 (넘으면 "00")
+                int _valDec = Convert.ToByte(_tmpStr, 16);
                 _tmpStr = string.Format("{0:X2}", _valDec);
             }
             catch (Exception)

@@ -29,5 +29,14 @@ namespace UnitedUI
         {
             Define.FrmMain.SendData(Packet.GetSendPacketString(Packet.Kinds.HwSetJigI2cSpeed, ((int)nudValue.Value).ToString("X4")));
         }
+
+        /// <summary>
+        /// 닫힌 뒤에 온 응답이 이 창을 찾지 않도록 놓아줌
+        /// </summary>
+        private void FormSetI2cSpeed_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Define.FrmSetI2cSpeed = null;
+            Define.GV.delDisplaySpeed = null;
+        }
     }
 }
