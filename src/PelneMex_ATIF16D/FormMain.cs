@@ -32,7 +32,7 @@ namespace UnitedUI
         
         private bool m_isRelayOn;
 
-        private int m_iProgessCnt;
+        private int m_iProgressCnt;
         private static string[] C_PM_NAME = new string[] 
         {
             "I2C Read", "I2C Write", "MTP EEPRom Read", "MTP EEPRom Write",
@@ -44,7 +44,7 @@ namespace UnitedUI
             I2CRead, I2CWrite, MTPEEPRead, MTPEEPWrite, ICEEPWrite, ICEEPVerify, ICEEPClear
                 , ChipIDChange, ICReset
         }
-        private ProgressMode m_ProgressMod = ProgressMode.None;
+        private ProgressMode m_ProgressMode = ProgressMode.None;
 
         private Thread m_RecvDataThread;
         private List<CheckBox> m_lsBitVal = new List<CheckBox>();
@@ -152,7 +152,7 @@ namespace UnitedUI
                 SystemLog.ERROUT("[FormMainANAG08][SendData()][Write Data:" + packetStr + "]");
                 SystemLog.ERROUT(_ex.ToString());
 
-                if (m_ProgressMod != ProgressMode.None)
+                if (m_ProgressMode != ProgressMode.None)
                 {
                     EndProgress(Result.FAIL);
                 }
@@ -1175,9 +1175,9 @@ namespace UnitedUI
             }
 
             // progress근 표시하고 있을때...
-            if (m_ProgressMod != ProgressMode.None)
+            if (m_ProgressMode != ProgressMode.None)
             {
-                if (++m_iProgessCnt > PROGRESS_DLY_CNT)
+                if (++m_iProgressCnt > PROGRESS_DLY_CNT)
                 {
                     EndProgress(Result.FAIL);
                 }
@@ -1375,17 +1375,17 @@ namespace UnitedUI
         {
             try
             {
-                string _addr = "";
+                string _regValue = "";
                 if (ch < 8)
                 {
-                    _addr = Define.RegControl[0].GetRegisterValue((ch + 0x39).ToString("X2"));
+                    _regValue = Define.RegControl[0].GetRegisterValue((ch + 0x39).ToString("X2"));
                 }
                 else
                 {
-                    _addr = Define.RegControl[1].GetRegisterValue((ch - 8 + 0x39).ToString("X2"));
+                    _regValue = Define.RegControl[1].GetRegisterValue((ch - 8 + 0x39).ToString("X2"));
                 }
 
-                byte _iDec = Convert.ToByte(_addr, 16);
+                byte _iDec = Convert.ToByte(_regValue, 16);
 
                 try
                 {
@@ -1521,59 +1521,59 @@ namespace UnitedUI
             tmrHwStat.Enabled = false;
             SetControlEnabled_AllDisable();
 
-            m_ProgressMod = pm;
-            m_FormProgress = new FormProgress(this.Location.X + this.Width / 2, this.Location.Y + this.Height / 2, C_PM_NAME[(int)m_ProgressMod]);
+            m_ProgressMode = pm;
+            m_FormProgress = new FormProgress(this.Location.X + this.Width / 2, this.Location.Y + this.Height / 2, C_PM_NAME[(int)m_ProgressMode]);
 
             m_FormProgress.Show();
-            m_iProgessCnt = 0;
+            m_iProgressCnt = 0;
         }
 
         private void EndProgress(Result rs)
         {
-            if (m_ProgressMod == ProgressMode.None) return;
+            if (m_ProgressMode == ProgressMode.None) return;
 
             if (rs == Result.SUCC)
             {
-                SetStatusLabel(C_PM_NAME[(int)m_ProgressMod] + " Success.", false);
+                SetStatusLabel(C_PM_NAME[(int)m_ProgressMode] + " Success.", false);
                 m_FormProgress.Close();
             }
             else if (rs == Result.FAIL)
             {
-                SetStatusLabel(C_PM_NAME[(int)m_ProgressMod] + " Fail !!", true);
+                SetStatusLabel(C_PM_NAME[(int)m_ProgressMode] + " Fail !!", true);
                 m_FormProgress.Close();
-                m_FormProgress = new FormProgress(this.Location.X + this.Width / 2, this.Location.Y + this.Height / 2, C_PM_NAME[(int)m_ProgressMod]);
+                m_FormProgress = new FormProgress(this.Location.X + this.Width / 2, this.Location.Y + this.Height / 2, C_PM_NAME[(int)m_ProgressMode]);
                 m_FormProgress.SetFail();
                 m_FormProgress.ShowDialog(this);
             }
-            m_ProgressMod = ProgressMode.None;
-            m_iProgessCnt = 0;
+            m_ProgressMode = ProgressMode.None;
+            m_iProgressCnt = 0;
             tmrHwStat.Enabled = true;
             SetControlEnabled();
         }
 
         private void EndProgress(Result rs, bool skipWarning)
         {
-            if (m_ProgressMod == ProgressMode.None) return;
+            if (m_ProgressMode == ProgressMode.None) return;
 
             if (rs == Result.SUCC)
             {
-                SetStatusLabel(C_PM_NAME[(int)m_ProgressMod] + " Success.", false);
+                SetStatusLabel(C_PM_NAME[(int)m_ProgressMode] + " Success.", false);
                 m_FormProgress.Close();
             }
             else if (rs == Result.FAIL)
             {
-                SetStatusLabel(C_PM_NAME[(int)m_ProgressMod] + " Fail !!", true);
+                SetStatusLabel(C_PM_NAME[(int)m_ProgressMode] + " Fail !!", true);
                 m_FormProgress.Close();
 
                 if (skipWarning == false)
                 {
-                    m_FormProgress = new FormProgress(this.Location.X + this.Width / 2, this.Location.Y + this.Height / 2, C_PM_NAME[(int)m_ProgressMod]);
+                    m_FormProgress = new FormProgress(this.Location.X + this.Width / 2, this.Location.Y + this.Height / 2, C_PM_NAME[(int)m_ProgressMode]);
                     m_FormProgress.SetFail();
                     m_FormProgress.ShowDialog(this);
                 }
             }
-            m_ProgressMod = ProgressMode.None;
-            m_iProgessCnt = 0;
+            m_ProgressMode = ProgressMode.None;
+            m_iProgressCnt = 0;
             tmrHwStat.Enabled = true;
             SetControlEnabled();
         }
@@ -1646,15 +1646,15 @@ namespace UnitedUI
 
                 #region Hardware
                     case Packet.Kinds.HwReadRelayStatus:
-                        if(m_ProgressMod == ProgressMode.None)
+                        if(m_ProgressMode == ProgressMode.None)
                         {
                             HWProc(_rpk);
                         }
                         break;
 
                     case Packet.Kinds.HwReadJigFwVer:
-                        string _FMInfomation = string.Format("[{0} : {1} : {2}]", _rpk.FWTargetIC, _rpk.FWVersion, _rpk.FWMakeDate);
-                        SetStatusLabel(_FMInfomation, false);
+                        string _FWInformation = string.Format("[{0} : {1} : {2}]", _rpk.FWTargetIC, _rpk.FWVersion, _rpk.FWMakeDate);
+                        SetStatusLabel(_FWInformation, false);
                         break;
                 #endregion
 
@@ -1676,8 +1676,8 @@ namespace UnitedUI
                 #endregion
 
                     case Packet.Kinds.HwReadJigLibVer:
-                        string _FMInfomation1 = string.Format("JIG Lib. Ver. : {0}", _rpk.JigLibVer);
-                        SetStatusLabel(_FMInfomation1, false);
+                        string _FWLibInformation = string.Format("JIG Lib. Ver. : {0}", _rpk.JigLibVer);
+                        SetStatusLabel(_FWLibInformation, false);
                         break;
                 }
             }
@@ -2299,20 +2299,20 @@ namespace UnitedUI
             {
                 int _chip = (e.RowIndex < 8) ? 0 : 1;
                 string _regAddr;
-                decimal _sensitity = 0;
+                decimal _sensitivity = 0;
 
                 try
                 {
-                    _sensitity = Convert.ToDecimal(dgvThreshold[1, e.RowIndex].Value);
+                    _sensitivity = Convert.ToDecimal(dgvThreshold[1, e.RowIndex].Value);
                 }
                 catch (Exception)
                 {
-                    _sensitity = 0M;
+                    _sensitivity = 0M;
                 }
 
                 // Addr에 USB통신을 이용해서 Sensitivity를 바꾸라고 명령 하는 라인
                 _regAddr = (e.RowIndex - (8 * _chip) + 0x39).ToString("X2");
-                SensitivityToRegVal(_chip, _sensitity, _regAddr);
+                SensitivityToRegVal(_chip, _sensitivity, _regAddr);
 
                 if (cbbChForThres.SelectedIndex > 0)
                 {
@@ -2392,7 +2392,7 @@ namespace UnitedUI
             if (_nud != null)
             {
                 SetNudValAsSensitivityUint(_nud);
-                SetSensitivties();
+                SetSensitivities();
             }
         }
 
@@ -2419,7 +2419,7 @@ namespace UnitedUI
             }
         }
 
-        private void SetSensitivties()
+        private void SetSensitivities()
         {
             if (cbbChForThres.SelectedIndex == 0)
             {
