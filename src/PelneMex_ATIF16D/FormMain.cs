@@ -609,7 +609,7 @@ namespace UnitedUI
         {
             if (m_frmGraph == null)
             {
-                m_frmGraph = new FormGraphEx(DGV_REG_ROW_CNT, "PERCENT", 8, 17, false, true, 2, "percent_graph.dat");
+                m_frmGraph = new FormGraphEx(DGV_REG_ROW_CNT, "PERCENT", Define.DM_CH_IDX, Define.DM_CH_IDX2, false, true, 2, "percent_graph.dat");
 
                 for (int i = 0; i < DGV_REG_ROW_CNT; ++i)
                 {
@@ -1268,11 +1268,11 @@ namespace UnitedUI
 
             for (int _j = 0; _j < dgvTouchStatus.Rows.Count; _j++)
             {
-                if (_j == 8)
+                if (_j == Define.DM_CH_IDX)
                 {
                     dgvTouchStatus[0, _j].Value = "A_DM";
                 }
-                else if (_j == 17)
+                else if (_j == Define.DM_CH_IDX2)
                 {
                     dgvTouchStatus[0, _j].Value = "B_DM";
                 }
@@ -1378,11 +1378,11 @@ namespace UnitedUI
                 string _regValue = "";
                 if (ch < 8)
                 {
-                    _regValue = Define.RegControl[0].GetRegisterValue((ch + 0x39).ToString("X2"));
+                    _regValue = Define.RegControl[0].GetRegisterValue((ch + THRES1_REG_ADDR).ToString("X2"));
                 }
                 else
                 {
-                    _regValue = Define.RegControl[1].GetRegisterValue((ch - 8 + 0x39).ToString("X2"));
+                    _regValue = Define.RegControl[1].GetRegisterValue((ch - 8 + THRES1_REG_ADDR).ToString("X2"));
                 }
 
                 byte _iDec = Convert.ToByte(_regValue, 16);
@@ -1825,28 +1825,28 @@ namespace UnitedUI
                     Define.SenseLoop[_chNo] = System.Convert.ToInt16(val, 16);
                     break;
                 case "39":
-                    Define.Threshold[0 + _chNo * 9] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[0 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
                     break;
                 case "3A":
-                    Define.Threshold[1 + _chNo * 9] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[1 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
                     break;
                 case "3B":
-                    Define.Threshold[2 + _chNo * 9] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[2 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
                     break;
                 case "3C":
-                    Define.Threshold[3 + _chNo * 9] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[3 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
                     break;
                 case "3D":
-                    Define.Threshold[4 + _chNo * 9] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[4 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
                     break;
                 case "3E":
-                    Define.Threshold[5 + _chNo * 9] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[5 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
                     break;
                 case "3F":
-                    Define.Threshold[6 + _chNo * 9] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[6 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
                     break;
                 case "40":
-                    Define.Threshold[7 + _chNo * 9] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[7 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
                     break;
             }
         }
@@ -1863,7 +1863,7 @@ namespace UnitedUI
 
             for (int i = 0; i < DGV_REG_ROW_CNT; ++i)
             {
-                if (i <= 8)
+                if (i <= Define.DM_CH_IDX)
                 {
                     if (_ch_A[i] == false)
                     {
@@ -1875,7 +1875,7 @@ namespace UnitedUI
                 }
                 else
                 {
-                    if (_ch_B[i - 9] == false)
+                    if (_ch_B[i - Define.CHIP_MAX_CH_CNT] == false)
                     {
                         dgvTouchStatus.Rows[i].DefaultCellStyle.BackColor = Color.LightGray;
                         dgvTouchStatus.Rows[i].DefaultCellStyle.ForeColor = Color.Black;
@@ -1918,7 +1918,7 @@ namespace UnitedUI
                 if (m_frmGraph.DisplayOn)
                 {
                     m_TDMutex.WaitOne();
-                    if (ch == 8)
+                    if (ch == Define.DM_CH_IDX)
                         m_frmGraph.UpdateGraph(ch, ch_data.Touch, ch_data.DAvgPercent, 0);
                     else
                         m_frmGraph.UpdateGraph(ch, ch_data.Touch, ch_data.DAvgPercent, Define.Threshold[ch]);
@@ -2311,7 +2311,7 @@ namespace UnitedUI
                 }
 
                 // Addr에 USB통신을 이용해서 Sensitivity를 바꾸라고 명령 하는 라인
-                _regAddr = (e.RowIndex - (8 * _chip) + 0x39).ToString("X2");
+                _regAddr = (e.RowIndex - (8 * _chip) + THRES1_REG_ADDR).ToString("X2");
                 SensitivityToRegVal(_chip, _sensitivity, _regAddr);
 
                 if (cbbChForThres.SelectedIndex > 0)

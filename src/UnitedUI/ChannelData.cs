@@ -25,10 +25,10 @@ namespace UnitedUI
         {
             m_ch = ch;
             Clear();
-            for (int i = 0; i < 13; i++)
+            for (int i = 0; i < Define.MAX_MFM_CNT; i++)
             {
                 m_MfmData.Add(new MfmData());
-                if (m_ch == 8)
+                if (m_ch == Define.DM_CH_IDX)
                     m_MfmData[i].DMFlag = true;
             }
         }
@@ -57,10 +57,10 @@ namespace UnitedUI
             m_dSumPercent = 0;
             m_dAvgPercent = 0;
 
-            for (int i = 0; i < 13; i++)
+            for (int i = 0; i < Define.MAX_MFM_CNT; i++)
             {
                 m_MfmData[i].Clear();
-                if (m_ch == 8)
+                if (m_ch == Define.DM_CH_IDX)
                     m_MfmData[i].DMFlag = true;
             }
         }
@@ -105,7 +105,7 @@ namespace UnitedUI
                 if (dValue >= Math.Pow(2.0, (Double)23.0))
                     dValue = -(Math.Pow(2.0, (Double)24.0) - dValue);
                 
-                if (m_ch <= 8)
+                if (m_ch <= Define.DM_CH_IDX)
                     dValue /= (Define.SenseLoop[0]);
                 else
                     dValue /= (Define.SenseLoop[1]);
@@ -124,7 +124,7 @@ namespace UnitedUI
         {
             Double dPercent = (Double)m_dSumPercent;
             dPercent /= (Double)Define.AvgCnt;
-            dPercent /= (Double)(Define.SenseLoop[m_ch <= 8 ? 0 : 1]);
+            dPercent /= (Double)(Define.SenseLoop[m_ch <= Define.DM_CH_IDX ? 0 : 1]);
             dPercent *= C_BIT_UNIT_VAL; //0.1을 곱한다..
 
             m_dAvgPercent = dPercent;
@@ -173,7 +173,7 @@ namespace UnitedUI
             }
             for (int i = 0; i <= max; i++)
             {
-                if (m_ch == 8 || m_ch == 17)
+                if (m_ch == Define.DM_CH_IDX || m_ch == Define.DM_CH_IDX2)
                     mfmVal += string.Format(" {0}", m_MfmData[i].Reference);
                 else
                     mfmVal += string.Format(" {0:F3}", m_MfmData[i].fReference);

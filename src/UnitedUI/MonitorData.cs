@@ -9,8 +9,8 @@ namespace UnitedUI
 {
     class MonitorData
     {
-        bool[] m_chEnabledA = new bool[9];
-        bool[] m_chEnabledB = new bool[9];
+        bool[] m_chEnabledA = new bool[Define.CHIP_MAX_CH_CNT];
+        bool[] m_chEnabledB = new bool[Define.CHIP_MAX_CH_CNT];
         List<ChannelData> m_listChData = new List<ChannelData>();
         MonitoringLog m_touchLog = new MonitoringLog();
         MonitoringLog m_percentLog = new MonitoringLog();
@@ -37,12 +37,12 @@ namespace UnitedUI
                 m_listChData.Add(new ChannelData(i));
                 m_mfmLog[i] = new MonitoringLog();
                 m_mfmLog[i].Path = Application.StartupPath + "\\log\\mfm\\";
-                if (i == 8)
+                if (i == Define.DM_CH_IDX)
                 {
                     m_percentLog.HeaderText += " A_DM(%)";
                     m_mfmLog[i].PrefixFileName = "A_DM";
                 }
-                else if (i == 17)
+                else if (i == Define.DM_CH_IDX2)
                 {
                     m_percentLog.HeaderText += " B_DM(%)";
                     m_mfmLog[i].PrefixFileName = "B_DM";
@@ -76,8 +76,8 @@ namespace UnitedUI
         {
             for (int i = 0; i < 18; i++)
                 m_listChData[i].Clear();
-            m_chEnabledA[8] = true;
-            m_chEnabledB[8] = true;
+            m_chEnabledA[Define.DM_CH_IDX] = true;
+            m_chEnabledB[Define.DM_CH_IDX] = true;
         }
 
         public void ClearTouch()
@@ -96,10 +96,10 @@ namespace UnitedUI
         {
             for (int i = 0; i < 18; i++)
             {
-                if (i <= 8)
+                if (i <= Define.DM_CH_IDX)
                     m_chEnabledA[i] = true;
                 else
-                    m_chEnabledB[i - 9] = true;
+                    m_chEnabledB[i - Define.CHIP_MAX_CH_CNT] = true;
             }
         }
 
@@ -167,7 +167,7 @@ namespace UnitedUI
             {
                 tempCh--;
                 if (tempCh == -1)
-                    tempCh = 8;
+                    tempCh = Define.DM_CH_IDX;
 
                 if (tempCh == ch)
                     break;
@@ -189,7 +189,7 @@ namespace UnitedUI
                 {
                     tempCh--;
                     if (tempCh == -1)
-                        tempCh = 8;
+                        tempCh = Define.DM_CH_IDX;
 
                     if (tempCh == ch)
                         break;
@@ -201,12 +201,12 @@ namespace UnitedUI
                 {
                     tempCh--;
                     if (tempCh == -1)
-                        tempCh = 8;
+                        tempCh = Define.DM_CH_IDX;
 
                     if (tempCh == ch)
                         break;
                 }
-                tempCh += 9;
+                tempCh += Define.CHIP_MAX_CH_CNT;
             }
             return tempCh;
         }
@@ -226,12 +226,12 @@ namespace UnitedUI
                 if (Define.SelectedChip == 0)
                 {
                     Function.IntToBinArr(Convert.ToInt16(val, 16), m_chEnabledA);
-                    m_chEnabledA[8] = true;
+                    m_chEnabledA[Define.DM_CH_IDX] = true;
                 }
                 else
                 {
                     Function.IntToBinArr(Convert.ToInt16(val, 16), m_chEnabledB);
-                    m_chEnabledB[8] = true;
+                    m_chEnabledB[Define.DM_CH_IDX] = true;
                 }
             }
             catch (Exception e)
@@ -248,8 +248,8 @@ namespace UnitedUI
                 ChannelData cd = Define.MonData.GetData(i);
                 switch(i)
                 {
-                    case 8:
-                    case 17:
+                    case Define.DM_CH_IDX:
+                    case Define.DM_CH_IDX2:
                         break;
                     default:
                         touch += cd.Touch ? " 1" : " 0";

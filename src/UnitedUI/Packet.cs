@@ -166,7 +166,7 @@ namespace UnitedUI
 
                         if (m_chipNoMfm == "00")
                         {
-                            for (int i = 0; i < 9; ++i)
+                            for (int i = 0; i < Define.CHIP_MAX_CH_CNT; ++i)
                             {
                                 m_asMfmData[i] = m_sData.Substring(4 + (i * 8), 8);
                                 Define.MonData.SetMfmData(i, m_iMfmNo, m_asMfmData[i]);
@@ -174,10 +174,10 @@ namespace UnitedUI
                         }
                         else
                         {
-                            for (int i = 0; i < 9; ++i)
+                            for (int i = 0; i < Define.CHIP_MAX_CH_CNT; ++i)
                             {
-                                m_asMfmData[i + 9] = m_sData.Substring(4 + (i * 8), 8);
-                                Define.MonData.SetMfmData(i + 9, m_iMfmNo, m_asMfmData[i + 9]);
+                                m_asMfmData[i + Define.CHIP_MAX_CH_CNT] = m_sData.Substring(4 + (i * 8), 8);
+                                Define.MonData.SetMfmData(i + Define.CHIP_MAX_CH_CNT, m_iMfmNo, m_asMfmData[i + Define.CHIP_MAX_CH_CNT]);
                             }
                         }
                         #endregion
