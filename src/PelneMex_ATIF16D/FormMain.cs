@@ -1390,7 +1390,7 @@ namespace UnitedUI
                 try
                 {
                     // Mono는 같은 값에도 CellValueChanged를 발생시키므로 바뀐 값만 씀 (무한 반복 방지)
-                    decimal _thres = Convert.ToDecimal(_iDec) * 0.025M;
+                    decimal _thres = _iDec * 0.025M;
                     if (_thres.Equals(dgvThreshold[1, ch].Value) == false) dgvThreshold[1, ch].Value = _thres;
                 }
                 catch (Exception)
@@ -1825,28 +1825,28 @@ namespace UnitedUI
                     Define.SenseLoop[_chNo] = System.Convert.ToInt16(val, 16);
                     break;
                 case "39":
-                    Define.Threshold[0 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[0 + _chNo * Define.CHIP_MAX_CH_CNT] = Convert.ToByte(val, 16) * 0.025;
                     break;
                 case "3A":
-                    Define.Threshold[1 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[1 + _chNo * Define.CHIP_MAX_CH_CNT] = Convert.ToByte(val, 16) * 0.025;
                     break;
                 case "3B":
-                    Define.Threshold[2 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[2 + _chNo * Define.CHIP_MAX_CH_CNT] = Convert.ToByte(val, 16) * 0.025;
                     break;
                 case "3C":
-                    Define.Threshold[3 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[3 + _chNo * Define.CHIP_MAX_CH_CNT] = Convert.ToByte(val, 16) * 0.025;
                     break;
                 case "3D":
-                    Define.Threshold[4 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[4 + _chNo * Define.CHIP_MAX_CH_CNT] = Convert.ToByte(val, 16) * 0.025;
                     break;
                 case "3E":
-                    Define.Threshold[5 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[5 + _chNo * Define.CHIP_MAX_CH_CNT] = Convert.ToByte(val, 16) * 0.025;
                     break;
                 case "3F":
-                    Define.Threshold[6 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[6 + _chNo * Define.CHIP_MAX_CH_CNT] = Convert.ToByte(val, 16) * 0.025;
                     break;
                 case "40":
-                    Define.Threshold[7 + _chNo * Define.CHIP_MAX_CH_CNT] = System.Convert.ToDouble(System.Convert.ToByte(val, 16)) * 0.025;
+                    Define.Threshold[7 + _chNo * Define.CHIP_MAX_CH_CNT] = Convert.ToByte(val, 16) * 0.025;
                     break;
             }
         }
@@ -1967,7 +1967,7 @@ namespace UnitedUI
                 }
                 finally
                 {
-                    _CurDgv[e.ColumnIndex, e.RowIndex].Value = _tmpStr.ToString();
+                    _CurDgv[e.ColumnIndex, e.RowIndex].Value = _tmpStr;
                 }
             }
         }
@@ -2270,7 +2270,7 @@ namespace UnitedUI
                 try
                 {
                     decimal _divided = Convert.ToDecimal(dgvThreshold[e.ColumnIndex, e.RowIndex].Value);
-                    _divided = Convert.ToDecimal(Convert.ToByte(_divided / 0.025M)) * 0.025M;
+                    _divided = Convert.ToByte(_divided / 0.025M) * 0.025M;
                     dgvThreshold[e.ColumnIndex, e.RowIndex].Value = _divided.ToString("F3");
                 }
                 catch (Exception)
@@ -2410,7 +2410,7 @@ namespace UnitedUI
         {
             try
             {
-                decimal _divided = Convert.ToDecimal(Convert.ToByte(nud.Value / 0.025M)) * 0.025M;
+                decimal _divided = Convert.ToByte(nud.Value / 0.025M) * 0.025M;
                 nud.Value = _divided;
             }
             catch (Exception)
@@ -2514,7 +2514,7 @@ namespace UnitedUI
             }
             finally
             {
-                dgvSingleRegister[_curLeft, 0].Value = _tmpStr.ToString();
+                dgvSingleRegister[_curLeft, 0].Value = _tmpStr;
 
                 if (_curLeft == 1)
                 {

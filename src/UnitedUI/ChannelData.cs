@@ -74,10 +74,10 @@ namespace UnitedUI
             }
             try
             {
-                Double dValue = (Double)Convert.ToInt32(Val, 16);
+                Double dValue = Convert.ToInt32(Val, 16);
 
-                if (dValue >= Math.Pow(2.0, (double)23.0))
-                    dValue = -(Math.Pow(2.0, (double)24.0) - dValue);
+                if (dValue >= Math.Pow(2.0, 23.0))
+                    dValue = -(Math.Pow(2.0, 24.0) - dValue);
 
                 m_dSumPercent += dValue;
                 m_iDCnt++;
@@ -94,7 +94,7 @@ namespace UnitedUI
         {
             try
             {
-                Double dValue = (Double)Convert.ToInt32(Val, 16);
+                Double dValue = Convert.ToInt32(Val, 16);
 
                 if (CheckByteFF(Val) == true)
                 {
@@ -102,13 +102,13 @@ namespace UnitedUI
                     return; //FF는 제외하고 평균을 구하게함...
                 }
 
-                if (dValue >= Math.Pow(2.0, (Double)23.0))
-                    dValue = -(Math.Pow(2.0, (Double)24.0) - dValue);
+                if (dValue >= Math.Pow(2.0, 23.0))
+                    dValue = -(Math.Pow(2.0, 24.0) - dValue);
                 
                 if (m_ch <= Define.DM_CH_IDX)
-                    dValue /= (Define.SenseLoop[0]);
+                    dValue /= Define.SenseLoop[0];
                 else
-                    dValue /= (Define.SenseLoop[1]);
+                    dValue /= Define.SenseLoop[1];
 
                 m_dAvgPercent = dValue * C_BIT_UNIT_VAL;
 
@@ -122,9 +122,9 @@ namespace UnitedUI
         //평균 구함.
         void Average()
         {
-            Double dPercent = (Double)m_dSumPercent;
-            dPercent /= (Double)Define.AvgCnt;
-            dPercent /= (Double)(Define.SenseLoop[m_ch <= Define.DM_CH_IDX ? 0 : 1]);
+            Double dPercent = m_dSumPercent;
+            dPercent /= Define.AvgCnt;
+            dPercent /= Define.SenseLoop[m_ch <= Define.DM_CH_IDX ? 0 : 1];
             dPercent *= C_BIT_UNIT_VAL; //0.1을 곱한다..
 
             m_dAvgPercent = dPercent;
